@@ -304,6 +304,8 @@ namespace WindowsTail
             if(null!= this._sr) {
                 this._fs.Close();//只有流负责底层资料的关闭
                 this._sr.Close();//只有流关闭后，读取才真正停止
+                this._fs = null;
+                this._sr = null;
             }
             closeFile.Enabled = false;
             pause.Enabled = false;
