@@ -114,8 +114,10 @@ namespace WindowsTail.Tests
 
             Call(frm, "closeFile_Click", null, null);
             File.AppendAllText(path, "c\n");
+            // Resuming or a charset chosen after closing must not touch the closed stream.
+            Key(frm, Keys.Control | Keys.Shift | Keys.P);
+            Key(frm, Keys.Control | Keys.Shift | Keys.P);
             Assert.False(Pump(() => frm.textBox.Text != "a\nb\n", 300));
-            // A charset chosen after closing must not touch the closed stream.
             Call(frm, "charset_KeyDown", null, new KeyEventArgs(Keys.Return));
 
             Key(frm, Keys.Control | Keys.R);
