@@ -50,7 +50,7 @@ namespace WindowsTail
             this.setBackgroundColor = new System.Windows.Forms.ToolStripButton();
             this.setFont = new System.Windows.Forms.ToolStripButton();
             this.setting = new System.Windows.Forms.ToolStripButton();
-            this.toolStripLabel2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
             this.exit = new System.Windows.Forms.ToolStripButton();
             this.fontDialog = new System.Windows.Forms.FontDialog();
             this.colorDialog = new System.Windows.Forms.ColorDialog();
@@ -199,7 +199,7 @@ namespace WindowsTail
             this.setBackgroundColor,
             this.setFont,
             this.setting,
-            this.toolStripLabel2,
+            this.toolStripSeparator9,
             this.exit});
             this.toolStrip.Location = new System.Drawing.Point(0, 0);
             this.toolStrip.Name = "toolStrip";
@@ -399,10 +399,10 @@ namespace WindowsTail
             this.setting.Text = "选项设置(Ctrl+Shift+O)";
             this.setting.Click += new System.EventHandler(this.setting_Click);
             // 
-            // toolStripLabel2
+            // toolStripSeparator9
             // 
-            this.toolStripLabel2.Name = "toolStripLabel2";
-            this.toolStripLabel2.Size = new System.Drawing.Size(6, 25);
+            this.toolStripSeparator9.Name = "toolStripSeparator9";
+            this.toolStripSeparator9.Size = new System.Drawing.Size(6, 25);
             // 
             // exit
             // 
@@ -659,7 +659,7 @@ namespace WindowsTail
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton find;
         public System.Windows.Forms.RichTextBox textBox;
-        private System.Windows.Forms.ToolStripSeparator toolStripLabel2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
         private System.Windows.Forms.ToolStripButton exit;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
