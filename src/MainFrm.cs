@@ -68,15 +68,10 @@ namespace WindowsTail
             // here the same way.
             float fontSize = float.Parse(_sf.INI.ReadString("toolbar", "fontSize", "10"));
             FontStyle fs = FontStyle.Regular;
-            // Each flag is negated twice, so a true value in the ini file adds that style.
-            bool bold = !_sf.INI.ReadBool("toolbar", "bold", false);
-            if (!bold) fs = FontStyle.Bold;
-            bool italic = !_sf.INI.ReadBool("toolbar", "italic", false);
-            if (!italic) fs = fs | FontStyle.Italic;
-            bool underline = !_sf.INI.ReadBool("toolbar", "underline", false);
-            if (!underline) fs = fs | FontStyle.Underline;
-            bool strikeout = !_sf.INI.ReadBool("toolbar", "strikeout", false);
-            if (!strikeout) fs = fs | FontStyle.Strikeout;
+            if (_sf.INI.ReadBool("toolbar", "bold", false)) fs = FontStyle.Bold;
+            if (_sf.INI.ReadBool("toolbar", "italic", false)) fs = fs | FontStyle.Italic;
+            if (_sf.INI.ReadBool("toolbar", "underline", false)) fs = fs | FontStyle.Underline;
+            if (_sf.INI.ReadBool("toolbar", "strikeout", false)) fs = fs | FontStyle.Strikeout;
             textBox.Font = new Font(fontname, fontSize, fs);
 
             // The two toggles were only loaded into the buttons. Calling the handlers applies them
