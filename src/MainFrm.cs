@@ -448,7 +448,7 @@ namespace WindowsTail
             nowTime.Text = DateTime.Now.ToLongTimeString();
             // The help text switches every 10 seconds: seconds 0–9 give entry 0, 10–19 give entry
             // 1, and so on.
-            help.Text = _helps[DateTime.Now.Second / 10 % 2];
+            help.Text = _helps[DateTime.Now.Second / 10 % _helps.Length];
         }
 
         // 拖动文件
