@@ -236,9 +236,8 @@ namespace WindowsTail
                     //判断是否超限，超限则去掉上次的X条记录
                     if (this.textBox.Text.Length + record.Length > _maxWordCount * 1024 && this.textBox.Text.Length + record.Length - _maxWordCount * 1024 < this.textBox.Text.Length) {
                         // Cut at the first line break at or after the excess offset, so no line is
-                        // left half shown. In the example above the search starts at 2600. If no
-                        // break is found, IndexOf gives -1 and the +1 makes it 0, so nothing is
-                        // removed this time.
+                        // left half shown. If no break is found, IndexOf gives -1 and the +1 makes
+                        // it 0, so nothing is removed this time.
                         int removeIndex = this.textBox.Text.IndexOf('\n', this.textBox.Text.Length + record.Length - _maxWordCount * 1024) + 1;
                         this.textBox.Text = this.textBox.Text.Substring(removeIndex);
                     }
