@@ -148,7 +148,7 @@ namespace WindowsTail
             // cleared, old keys past the new count would remain in the ini file and be read back
             // on the next start.
             for (int i = 0; i < 20; i++) {
-                _sf.INI.DeleteKey("history", "file" + (i));
+                _sf.INI.DeleteKey("history", "file" + i);
             }
 
             int j=0;
@@ -453,7 +453,7 @@ namespace WindowsTail
         // 拖动文件
         private void MainFrm_DragDrop(object sender, DragEventArgs e) {
             // Only the first of several dropped files is opened.
-            this.openAFile((((Array)e.Data.GetData(DataFormats.FileDrop)).GetValue(0)).ToString());
+            this.openAFile(((Array)e.Data.GetData(DataFormats.FileDrop)).GetValue(0).ToString());
         }
         private void MainFrm_DragEnter(object sender, DragEventArgs e) {
             if(e.Data.GetDataPresent(DataFormats.FileDrop)) {
